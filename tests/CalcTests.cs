@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 using Xunit;
 
@@ -16,6 +18,18 @@ namespace XamDemoCalcs {
       Assert.Equal(3, sub.Calcs.Count);
       Assert.Equal("5.3.1", sub.Calcs[0].ShortName);
       Assert.All(vm.Items.SelectMany(i => i.Calcs).SelectMany(c => c.Calcs), leaf => Assert.Empty(leaf.Calcs));
+    }
+
+    [Fact]
+    public void ChangesReachTheBindingThroughINotifyPropertyChanged() {
+      var vm = new MyLogic();
+      var raised = new List<string>();
+      ((INotifyPropertyChanged)vm).PropertyChanged += (s, e) => raised.Add(e.PropertyName);
+      vm.GenCalcs();
+      Assert.Equal(new[] {"Items"}, raised);
+      vm.IsSelected = true;
+      Assert.True(vm.IsSelected);
+      Assert.Equal(new[] {"Items", "IsSelected"}, raised);
     }
   }
 }

@@ -5,7 +5,7 @@ namespace XamDemoCalcs {
 	// Base View Model
 	// **************************************
 
-	abstract class vmBase {
+	abstract class vmBase : INotifyPropertyChanged {
 		public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 		protected virtual void OnPropertyChanged(string property) {
 			if (PropertyChanged != null)
