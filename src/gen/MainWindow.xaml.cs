@@ -13,12 +13,10 @@ namespace XamDemoCalcs {
     }
     MyLogic vm;
     void MyGrid_AssigningFieldLayoutToItem(object sender, Infragistics.Windows.DataPresenter.Events.AssigningFieldLayoutToItemEventArgs e) {
-      var FL = new Infragistics.Windows.DataPresenter.FieldLayout();
       if (e.ParentExpandableFieldRecord == null)
-        FL = MyGrid.FieldLayouts["master"];
+        e.FieldLayout = MyGrid.FieldLayouts["master"];
       else
-        FL = MyGrid.FieldLayouts["nested"];
-      e.FieldLayout = FL;
+        e.FieldLayout = MyGrid.FieldLayouts["nested"];
     }
   }
 }
