@@ -9,12 +9,12 @@ namespace XamDemoCalcs {
     public double Max { get; set; }
     public double Mean { get; set; }
 
-    private ObservableCollection<Item> items;
+    private ObservableCollection<Item> calcs;
     public ObservableCollection<Item> Calcs {
       get {
-        return items ?? (items = new ObservableCollection<Item>());
+        return calcs ?? (calcs = new ObservableCollection<Item>());
       }
-      set { items = value; }
+      set { calcs = value; }
     }
   }
 }
