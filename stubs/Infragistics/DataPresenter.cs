@@ -1,5 +1,5 @@
 // Stand-in for the Infragistics WPF DataPresenter (XamDataGrid), which no package registry serves.
-// It holds only what src/gen uses, so the program builds without the licensed assemblies;
+// It holds only what src/XamDemoCalcs uses, so the program builds without the licensed assemblies;
 // it draws nothing. With -p:InfragisticsDir=... the licensed assemblies are used instead.
 using System;
 using System.Collections;
